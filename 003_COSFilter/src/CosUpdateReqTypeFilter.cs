@@ -1,0 +1,9 @@
+namespace COS.Filter
+{
+    /// <summary>
+    /// Adds no criteria beyond FilterBase.
+    /// </summary>
+    public class CosUpdateReqTypeFilter : FilterBase
+    {
+    }
+}
