@@ -1,0 +1,23 @@
+namespace COS.EFMODEL.DataModels
+{
+    using System;
+    
+    /// <summary>
+    /// Entity Framework entity for one card order status row.
+    /// </summary>
+    public class COS_ORDER_CARD_STT
+    {
+        public long ID { get; set; }
+        public Nullable<long> CREATE_TIME { get; set; }
+        public Nullable<long> MODIFY_TIME { get; set; }
+        public string CREATOR { get; set; }
+        public string MODIFIER { get; set; }
+        public string APP_CREATOR { get; set; }
+        public string APP_MODIFIER { get; set; }
+        public Nullable<short> IS_ACTIVE { get; set; }
+        public Nullable<short> IS_DELETE { get; set; }
+        public string GROUP_CODE { get; set; }
+        public string ORDER_CARD_STT_CODE { get; set; }
+        public string ORDER_CARD_STT_NAME { get; set; }
+    }
+}

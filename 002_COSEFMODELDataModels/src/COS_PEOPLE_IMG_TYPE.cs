@@ -1,0 +1,24 @@
+namespace COS.EFMODEL.DataModels
+{
+    using System;
+    
+    /// <summary>
+    /// Entity Framework entity linking a person to one image of a given type.
+    /// </summary>
+    public class COS_PEOPLE_IMG_TYPE
+    {
+        public long ID { get; set; }
+        public Nullable<long> CREATE_TIME { get; set; }
+        public Nullable<long> MODIFY_TIME { get; set; }
+        public string CREATOR { get; set; }
+        public string MODIFIER { get; set; }
+        public string APP_CREATOR { get; set; }
+        public string APP_MODIFIER { get; set; }
+        public Nullable<short> IS_ACTIVE { get; set; }
+        public Nullable<short> IS_DELETE { get; set; }
+        public string GROUP_CODE { get; set; }
+        public long PEOPLE_ID { get; set; }
+        public long IMG_TYPE_ID { get; set; }
+        public string URL { get; set; }
+    }
+}
