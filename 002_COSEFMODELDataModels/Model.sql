@@ -1,0 +1,768 @@
+-- Creates the SQLite tables and views that Model.edmx maps.
+
+CREATE TABLE COS_ACCESS_CONTROL_POLICY (
+    ID integer primary key autoincrement,
+    CREATE_TIME integer,
+    MODIFY_TIME integer,
+    CREATOR nvarchar,
+    MODIFIER nvarchar,
+    APP_CREATOR nvarchar,
+    APP_MODIFIER nvarchar,
+    IS_ACTIVE smallint,
+    IS_DELETE smallint,
+    GROUP_CODE nvarchar,
+    CONTROLLER_NAME nvarchar,
+    METHOD_NAME nvarchar,
+    ACTION_NAME nvarchar,
+    ROLE_CODE nvarchar);
+
+CREATE TABLE COS_BHYT (
+    ID integer primary key autoincrement,
+    CREATE_TIME integer,
+    MODIFY_TIME integer,
+    CREATOR nvarchar,
+    MODIFIER nvarchar,
+    APP_CREATOR nvarchar,
+    APP_MODIFIER nvarchar,
+    IS_ACTIVE smallint,
+    IS_DELETE smallint,
+    GROUP_CODE nvarchar,
+    PEOPLE_ID integer,
+    BHYT_NUMBER nvarchar,
+    FROM_TIME integer,
+    TO_TIME integer,
+    ADDRESS nvarchar,
+    MEDI_ORG_CODE nvarchar,
+    MEDI_ORG_NAME nvarchar,
+    LIVE_CODE nvarchar,
+    BHXH_CODE nvarchar);
+
+CREATE TABLE COS_CARD (
+    ID integer primary key autoincrement,
+    CREATE_TIME integer,
+    MODIFY_TIME integer,
+    CREATOR nvarchar,
+    MODIFIER nvarchar,
+    APP_CREATOR nvarchar,
+    APP_MODIFIER nvarchar,
+    IS_ACTIVE smallint,
+    IS_DELETE smallint,
+    GROUP_CODE nvarchar,
+    CARD_CODE nvarchar,
+    CARD_NUMBER nvarchar,
+    SERVICE_CODE nvarchar,
+    CARD_STT_ID integer,
+    CARD_PACKAGE_ID integer,
+    PEOPLE_ID integer,
+    IS_ERROR smallint,
+    WRITE_TIME integer,
+    WRITE_LOGINNAME nvarchar,
+    WRITE_USERNAME nvarchar,
+    WRITE_LENGTH integer,
+    ISSUE_TIME integer,
+    ISSUE_DATE integer,
+    ISSUE_LOGINNAME nvarchar,
+    ISSUE_USERNAME nvarchar,
+    ISSUE_LENGTH integer,
+    ISSUE_BRANCH_CODE nvarchar,
+    ISSUE_BRANCH_NAME nvarchar,
+    DESCRIPTION nvarchar,
+    CARD_MAC nvarchar,
+    BANK_CODE nvarchar,
+    BANK_CARD_CODE nvarchar,
+    BANK_CARD_MAGNETIC nvarchar,
+    IS_FIX_BANK_INFO smallint,
+    IS_ISSUE_BRANCH_SYNC_FAIL smallint,
+    IS_CREATE_CA smallint,
+    IS_CREATE_ACCOUNT smallint,
+    IS_PAY_ISSUE smallint,
+    PAY_ISSUE_TIME integer,
+    IS_PAY_TRANSACTION smallint,
+    PAY_TRANSACTION_TIME integer,
+    IS_REISSUE_BANK smallint,
+    OLD_CARD_CODE nvarchar,
+    OLD_BANK_CARD_CODE nvarchar,
+    LINK_CODE nvarchar,
+    BANK_VALID_ID integer,
+    BANK_VALID_LOGINNAME nvarchar,
+    BANK_VALID_USERNAME nvarchar,
+    BANK_VALID_TIME integer,
+    BANK_VALID_REASON nvarchar,
+    BANK_VALID_DATE integer,
+    IS_ANONYMOUS smallint,
+    CONTRACT_NUMBER nvarchar,
+    CAN_INDEX integer,
+    VIR_CAN_NUMBER nvarchar,
+    IS_SOFT_CARD smallint,
+    BANK_PROFILE_1_URL nvarchar,
+    BANK_PROFILE_2_URL nvarchar,
+    BANK_PROFILE_3_URL nvarchar,
+    BANK_PROFILE_4_URL nvarchar,
+    DALTATIX_PROFILE_1_URL nvarchar,
+    DALTATIX_PROFILE_2_URL nvarchar,
+    BANK_REPORT_URL nvarchar,
+    DALTATIX_REPORT_URL nvarchar,
+    IS_NOT_SYNC_AOS_YET smallint,
+    PROFILE_UPLOAD_TIME integer,
+    PROFILE_VERIFY_TIME integer,
+    PROFILE_STATUS integer,
+    VIR_PROFILE_UPLOAD_DATE decimal,
+    PROFILE_VERIFY_LOGINNAME nvarchar,
+    PROFILE_VERIFY_USERNAME nvarchar,
+    PROFILE_REJECT_REASON nvarchar,
+    BANK_ACCOUNT_CODE nvarchar,
+    BANK_TOKEN_CODE nvarchar,
+    BANK_REFRESH_TOKEN_CODE nvarchar,
+    CARD_TYPE_CODE nvarchar,
+    BANK_PROFILE_NUMBER nvarchar,
+    HANDOVER_ID integer);
+
+CREATE TABLE COS_CARD_ACTIVE (
+    ID integer primary key autoincrement,
+    CREATE_TIME integer,
+    MODIFY_TIME integer,
+    CREATOR nvarchar,
+    MODIFIER nvarchar,
+    APP_CREATOR nvarchar,
+    APP_MODIFIER nvarchar,
+    IS_ACTIVE smallint,
+    IS_DELETE smallint,
+    GROUP_CODE nvarchar,
+    CARD_ID integer,
+    BRANCH_CODE nvarchar,
+    REQ_LOGINNAME nvarchar,
+    REQ_USERNAME nvarchar,
+    APPROVE_TIME integer,
+    APPROVE_LOGINNAME nvarchar,
+    APPROVE_USERNAME nvarchar,
+    APPROVE_BANK_TIME integer,
+    APPROVE_BANK_LOGINNAME nvarchar,
+    APPROVE_BANK_USERNAME nvarchar);
+
+CREATE TABLE COS_CARD_HANDOVER (
+    ID integer primary key autoincrement,
+    CREATE_TIME integer,
+    MODIFY_TIME integer,
+    CREATOR nvarchar,
+    MODIFIER nvarchar,
+    APP_CREATOR nvarchar,
+    APP_MODIFIER nvarchar,
+    IS_ACTIVE smallint,
+    IS_DELETE smallint,
+    GROUP_CODE nvarchar,
+    CARD_ID integer,
+    HANDOVER_ID integer,
+    RETURN_ID integer);
+
+CREATE TABLE COS_CARD_ISSUE_HISTORY (
+    ID integer primary key autoincrement,
+    CREATE_TIME integer,
+    MODIFY_TIME integer,
+    CREATOR nvarchar,
+    MODIFIER nvarchar,
+    APP_CREATOR nvarchar,
+    APP_MODIFIER nvarchar,
+    IS_ACTIVE smallint,
+    IS_DELETE smallint,
+    GROUP_CODE nvarchar,
+    CARD_ID integer,
+    PEOPLE_ID integer,
+    ACCTION_TYPE_ID integer,
+    EXECUTE_TIME integer,
+    EXECUTE_LOGINNAME nvarchar,
+    EXECUTE_USERNAME nvarchar,
+    EXECUTE_BRANCH_CODE nvarchar,
+    EXECUTE_BRANCH_NAME nvarchar,
+    EXECUTE_DATE integer);
+
+CREATE TABLE COS_CARD_PACKAGE (
+    ID integer primary key autoincrement,
+    CREATE_TIME integer,
+    MODIFY_TIME integer,
+    CREATOR nvarchar,
+    MODIFIER nvarchar,
+    APP_CREATOR nvarchar,
+    APP_MODIFIER nvarchar,
+    IS_ACTIVE smallint,
+    IS_DELETE smallint,
+    GROUP_CODE nvarchar,
+    CARD_PACKAGE_CODE nvarchar,
+    CARD_PACKAGE_NAME nvarchar,
+    BANK_CODE nvarchar,
+    IS_ANONYMOUS smallint,
+    IS_SOFT_CARD decimal);
+
+CREATE TABLE COS_CARD_REQUEST (
+    ID integer primary key autoincrement,
+    CREATE_TIME integer,
+    MODIFY_TIME integer,
+    CREATOR nvarchar,
+    MODIFIER nvarchar,
+    APP_CREATOR nvarchar,
+    APP_MODIFIER nvarchar,
+    IS_ACTIVE smallint,
+    IS_DELETE smallint,
+    GROUP_CODE nvarchar,
+    REQUEST_CODE nvarchar,
+    REQUEST_TIME integer,
+    RESULT_CODE nvarchar,
+    RESULT_DESC nvarchar,
+    CONFIRM_CODE nvarchar,
+    CONFIRM_TIME integer,
+    BANK_CODE nvarchar,
+    BANK_ACCOUNT_CODE nvarchar,
+    BANK_CARD_CODE nvarchar,
+    PEOPLE_ID integer,
+    REDIRECT_URL nvarchar,
+    BANK_TOKEN_CODE nvarchar,
+    BANK_REFRESH_TOKEN_CODE nvarchar);
+
+CREATE TABLE COS_CARD_RETURN (
+    ID integer primary key autoincrement,
+    CREATE_TIME integer,
+    MODIFY_TIME integer,
+    CREATOR nvarchar,
+    MODIFIER nvarchar,
+    APP_CREATOR nvarchar,
+    APP_MODIFIER nvarchar,
+    IS_ACTIVE smallint,
+    IS_DELETE smallint,
+    GROUP_CODE nvarchar,
+    CARD_ID integer,
+    RETURN_ID integer);
+
+CREATE TABLE COS_CARD_STT (
+    ID integer primary key autoincrement,
+    CREATE_TIME integer,
+    MODIFY_TIME integer,
+    CREATOR nvarchar,
+    MODIFIER nvarchar,
+    APP_CREATOR nvarchar,
+    APP_MODIFIER nvarchar,
+    IS_ACTIVE smallint,
+    IS_DELETE smallint,
+    GROUP_CODE nvarchar,
+    CARD_STT_CODE nvarchar,
+    CARD_STT_NAME nvarchar);
+
+CREATE TABLE COS_DB_LOG (
+    ID integer primary key autoincrement,
+    CREATE_TIME integer,
+    MODIFY_TIME integer,
+    CREATOR nvarchar,
+    MODIFIER nvarchar,
+    APP_CREATOR nvarchar,
+    APP_MODIFIER nvarchar,
+    IS_ACTIVE smallint,
+    IS_DELETE smallint,
+    GROUP_CODE nvarchar);
+
+CREATE TABLE COS_FINGER (
+    ID integer primary key autoincrement,
+    CREATE_TIME integer,
+    MODIFY_TIME integer,
+    CREATOR nvarchar,
+    MODIFIER nvarchar,
+    APP_CREATOR nvarchar,
+    APP_MODIFIER nvarchar,
+    IS_ACTIVE smallint,
+    IS_DELETE smallint,
+    GROUP_CODE nvarchar,
+    FINGER_CODE nvarchar,
+    FINGER_NAME nvarchar);
+
+CREATE TABLE COS_FINGERPRINT (
+    ID integer primary key autoincrement,
+    CREATE_TIME integer,
+    MODIFY_TIME integer,
+    CREATOR nvarchar,
+    MODIFIER nvarchar,
+    APP_CREATOR nvarchar,
+    APP_MODIFIER nvarchar,
+    IS_ACTIVE smallint,
+    IS_DELETE smallint,
+    GROUP_CODE nvarchar,
+    PEOPLE_ID integer,
+    FINGER_ID integer,
+    CARD_ID integer,
+    FINGER_ORIGINAL blob,
+    FINGER_TRANSFORM blob);
+
+CREATE TABLE COS_GENDER (
+    ID integer primary key autoincrement,
+    CREATE_TIME integer,
+    MODIFY_TIME integer,
+    CREATOR nvarchar,
+    MODIFIER nvarchar,
+    APP_CREATOR nvarchar,
+    APP_MODIFIER nvarchar,
+    IS_ACTIVE smallint,
+    IS_DELETE smallint,
+    GROUP_CODE nvarchar,
+    GENDER_CODE nvarchar,
+    GENDER_NAME nvarchar);
+
+CREATE TABLE COS_HANDOVER (
+    ID integer primary key autoincrement,
+    CREATE_TIME integer,
+    MODIFY_TIME integer,
+    CREATOR nvarchar,
+    MODIFIER nvarchar,
+    APP_CREATOR nvarchar,
+    APP_MODIFIER nvarchar,
+    IS_ACTIVE smallint,
+    IS_DELETE smallint,
+    GROUP_CODE nvarchar,
+    HANDOVER_CODE nvarchar,
+    HANDOVER_STT_ID integer,
+    HANDER_LOGINNAME nvarchar,
+    HANDER_USERNAME nvarchar,
+    RECEIVER_LOGINNAME nvarchar,
+    RECEIVER_USERNAME nvarchar,
+    APPROVE_TIME integer,
+    APPROVER_LOGINNAME nvarchar,
+    APPROVER_USERNAME nvarchar,
+    THE_BRANCH_CODE nvarchar,
+    THE_BRANCH_NAME nvarchar,
+    NOTE nvarchar,
+    UNAPPROVE_REASON nvarchar,
+    VIR_CREATE_DATE decimal,
+    VIR_APPROVE_DATE decimal);
+
+CREATE TABLE COS_IMG_TYPE (
+    ID integer primary key autoincrement,
+    CREATE_TIME integer,
+    MODIFY_TIME integer,
+    CREATOR nvarchar,
+    MODIFIER nvarchar,
+    APP_CREATOR nvarchar,
+    APP_MODIFIER nvarchar,
+    IS_ACTIVE smallint,
+    IS_DELETE smallint,
+    GROUP_CODE nvarchar,
+    IMG_TYPE_CODE nvarchar,
+    IMG_TYPE_NAME nvarchar);
+
+CREATE TABLE COS_ORDER_CARD (
+    ID integer primary key autoincrement,
+    CREATE_TIME integer,
+    MODIFY_TIME integer,
+    CREATOR nvarchar,
+    MODIFIER nvarchar,
+    APP_CREATOR nvarchar,
+    APP_MODIFIER nvarchar,
+    IS_ACTIVE smallint,
+    IS_DELETE smallint,
+    GROUP_CODE nvarchar,
+    ORDER_CARD_CODE nvarchar,
+    ORDER_CARD_STT_ID integer,
+    PEOPLE_ID integer,
+    REQ_LOGINNAME nvarchar,
+    REQ_USERNAME nvarchar,
+    APPROVE_TIME integer,
+    APPROVE_LOGINNAME nvarchar,
+    APPROVE_USERNAME nvarchar,
+    TDL_FIRST_NAME nvarchar,
+    TDL_LAST_NAME nvarchar,
+    TDL_DOB integer,
+    TDL_IS_HAS_NOT_DAY_DOB smallint,
+    TDL_GENDER_ID integer,
+    TDL_PHONE nvarchar,
+    TDL_EMAIL nvarchar,
+    TDL_CMND_NUMBER nvarchar,
+    TDL_CMND_DATE integer,
+    TDL_CMND_PLACE nvarchar,
+    TDL_WORK_PLACE nvarchar,
+    TDL_NATIONAL_NAME nvarchar,
+    TDL_ETHNIC_NAME nvarchar,
+    TDL_RELIGION_NAME nvarchar,
+    TDL_PROVINCE_NAME nvarchar,
+    TDL_DISTRICT_NAME nvarchar,
+    TDL_COMMUNE_NAME nvarchar,
+    TDL_ADDRESS nvarchar,
+    CREATE_DATE integer,
+    TDL_GUARDIAN_ID integer,
+    TDL_GUARDIAN_RELATIONSHIP nvarchar,
+    TDL_PEOPLE_CODE nvarchar,
+    REJECT_REASON nvarchar,
+    VIR_TDL_ADDRESS nvarchar,
+    VIR_TDL_PEOPLE_NAME nvarchar,
+    AVATAR_URL nvarchar,
+    CMND_BEFORE_URL nvarchar,
+    CMND_AFTER_URL nvarchar,
+    TDL_AVATAR_URL nvarchar,
+    TDL_CMND_BEFORE_URL nvarchar,
+    TDL_CMND_AFTER_URL nvarchar,
+    RECEIVE_ADDRESS nvarchar,
+    ISSUE_CARD_ID integer);
+
+CREATE TABLE COS_ORDER_CARD_STT (
+    ID integer primary key autoincrement,
+    CREATE_TIME integer,
+    MODIFY_TIME integer,
+    CREATOR nvarchar,
+    MODIFIER nvarchar,
+    APP_CREATOR nvarchar,
+    APP_MODIFIER nvarchar,
+    IS_ACTIVE smallint,
+    IS_DELETE smallint,
+    GROUP_CODE nvarchar,
+    ORDER_CARD_STT_CODE nvarchar,
+    ORDER_CARD_STT_NAME nvarchar);
+
+CREATE TABLE COS_ORDINAL (
+    ID integer primary key autoincrement);
+
+CREATE TABLE COS_PEOPLE (
+    ID integer primary key autoincrement,
+    CREATE_TIME integer,
+    MODIFY_TIME integer,
+    CREATOR nvarchar,
+    MODIFIER nvarchar,
+    APP_CREATOR nvarchar,
+    APP_MODIFIER nvarchar,
+    IS_ACTIVE smallint,
+    IS_DELETE smallint,
+    GROUP_CODE nvarchar,
+    PEOPLE_CODE nvarchar,
+    NICK_NAME nvarchar,
+    FIRST_NAME nvarchar,
+    LAST_NAME nvarchar,
+    VIR_PEOPLE_NAME nvarchar,
+    DOB integer,
+    IS_HAS_NOT_DAY_DOB smallint,
+    GENDER_ID integer,
+    LAST_CARD_CODE nvarchar,
+    BRANCH_CODE nvarchar,
+    BRANCH_NAME nvarchar,
+    GUARDIAN_ID integer,
+    GUARDIAN_RELATIONSHIP nvarchar,
+    PHONE nvarchar,
+    EMAIL nvarchar,
+    CMND_NUMBER nvarchar,
+    CMND_DATE integer,
+    CMND_PLACE nvarchar,
+    WORK_PLACE nvarchar,
+    NATIONAL_NAME nvarchar,
+    ETHNIC_NAME nvarchar,
+    RELIGION_NAME nvarchar,
+    PROVINCE_NAME nvarchar,
+    DISTRICT_NAME nvarchar,
+    COMMUNE_NAME nvarchar,
+    ADDRESS nvarchar,
+    VIR_ADDRESS nvarchar,
+    NOTE nvarchar,
+    LOGINNAME nvarchar,
+    REGISTER_CODE nvarchar,
+    MEDI_ORG_CODE nvarchar,
+    MEDI_ORG_NAME nvarchar,
+    VVN_VERIFY_RESULT_CODE integer,
+    VVN_VERIFY_SIMILAR_RATIO decimal,
+    TDL_AVATAR_URL nvarchar,
+    TDL_CMND_BEFORE_URL nvarchar,
+    TDL_CMND_AFTER_URL nvarchar,
+    PASSPORT_NO nvarchar,
+    PASSPORT_ISSUE_DATE integer,
+    PASSPORT_EXPIRY_DATE integer,
+    PASSPORT_PLACE nvarchar,
+    NATIONALITY_CODE nvarchar,
+    PROVINCE_CODE nvarchar,
+    DISTRICT_CODE nvarchar,
+    COMMUNE_CODE nvarchar,
+    IS_ANONYMOUS smallint,
+    IS_SYNC_LOC smallint,
+    SYNC_LOC_FAIL_COUNT integer,
+    TDL_BHYT_NUMBER nvarchar,
+    COLLECTOR_LOGINNAME nvarchar,
+    COLLECTOR_USERNAME nvarchar,
+    COLLECTION_ORDER integer,
+    COLLECTION_TIME integer,
+    VIR_COLLECTION_DATE decimal,
+    COLLECTION_ROOM_CODE nvarchar,
+    COLLECTION_ROOM_NAME nvarchar,
+    TDL_CONTRACT_NUMBER nvarchar,
+    HT_PROVINCE_NAME nvarchar,
+    HT_DISTRICT_NAME nvarchar,
+    HT_COMMUNE_NAME nvarchar,
+    HT_ADDRESS nvarchar,
+    HT_PROVINCE_CODE nvarchar,
+    HT_DISTRICT_CODE nvarchar,
+    HT_COMMUNE_CODE nvarchar,
+    IS_LOGIN_BY_PHONE smallint,
+    VIR_HT_ADDRESS nvarchar,
+    VIR_LOGIN_PHONE nvarchar,
+    TDL_APP_AVATAR_URL nvarchar,
+    CMND_EXPIRY_DATE integer);
+
+CREATE TABLE COS_PEOPLE_IMG_TYPE (
+    ID integer primary key autoincrement,
+    CREATE_TIME integer,
+    MODIFY_TIME integer,
+    CREATOR nvarchar,
+    MODIFIER nvarchar,
+    APP_CREATOR nvarchar,
+    APP_MODIFIER nvarchar,
+    IS_ACTIVE smallint,
+    IS_DELETE smallint,
+    GROUP_CODE nvarchar,
+    PEOPLE_ID integer,
+    IMG_TYPE_ID integer,
+    URL nvarchar);
+
+CREATE TABLE COS_REGISTER (
+    ID integer primary key autoincrement,
+    CREATE_TIME integer,
+    MODIFY_TIME integer,
+    CREATOR nvarchar,
+    MODIFIER nvarchar,
+    APP_CREATOR nvarchar,
+    APP_MODIFIER nvarchar,
+    IS_ACTIVE smallint,
+    IS_DELETE smallint,
+    GROUP_CODE nvarchar,
+    PEOPLE_ID integer,
+    REGISTER_CODE nvarchar,
+    MOBILE nvarchar,
+    CMND_NUMBER nvarchar,
+    HEIN_CARD_NUMBER nvarchar,
+    VIR_REGISTER_NAME nvarchar,
+    DOB integer);
+
+CREATE TABLE COS_RETURN (
+    ID integer primary key autoincrement,
+    CREATE_TIME integer,
+    MODIFY_TIME integer,
+    CREATOR nvarchar,
+    MODIFIER nvarchar,
+    APP_CREATOR nvarchar,
+    APP_MODIFIER nvarchar,
+    IS_ACTIVE smallint,
+    IS_DELETE smallint,
+    GROUP_CODE nvarchar,
+    RETURN_CODE nvarchar,
+    RETURN_STT_ID integer,
+    RETURNER_LOGINNAME nvarchar,
+    RETURNER_USERNAME nvarchar,
+    RECEIVER_LOGINNAME nvarchar,
+    RECEIVER_USERNAME nvarchar,
+    APPROVE_TIME integer,
+    APPROVER_LOGINNAME nvarchar,
+    APPROVER_USERNAME nvarchar,
+    NOTE nvarchar,
+    UNAPPROVE_REASON nvarchar,
+    VIR_CREATE_DATE decimal,
+    VIR_APPROVE_DATE decimal);
+
+CREATE TABLE COS_UPDATE_REQ (
+    ID integer primary key autoincrement,
+    CREATE_TIME integer,
+    MODIFY_TIME integer,
+    CREATOR nvarchar,
+    MODIFIER nvarchar,
+    APP_CREATOR nvarchar,
+    APP_MODIFIER nvarchar,
+    IS_ACTIVE smallint,
+    IS_DELETE smallint,
+    GROUP_CODE nvarchar,
+    UPDATE_REQ_CODE nvarchar,
+    UPDATE_REQ_TYPE_ID integer,
+    PEOPLE_ID integer,
+    CARD_ID integer,
+    REASON nvarchar,
+    BRANCH_CODE nvarchar,
+    REQ_LOGINNAME nvarchar,
+    REQ_USERNAME nvarchar,
+    APPROVE_TIME integer,
+    APPROVE_LOGINNAME nvarchar,
+    APPROVE_USERNAME nvarchar,
+    FIRST_NAME nvarchar,
+    LAST_NAME nvarchar,
+    DOB integer,
+    IS_HAS_NOT_DAY_DOB smallint,
+    GENDER_ID integer,
+    PHONE nvarchar,
+    EMAIL nvarchar,
+    CMND_NUMBER nvarchar,
+    CMND_DATE integer,
+    CMND_PLACE nvarchar,
+    WORK_PLACE nvarchar,
+    NATIONAL_NAME nvarchar,
+    ETHNIC_NAME nvarchar,
+    RELIGION_NAME nvarchar,
+    PROVINCE_NAME nvarchar,
+    DISTRICT_NAME nvarchar,
+    COMMUNE_NAME nvarchar,
+    ADDRESS nvarchar,
+    VIR_PEOPLE_NAME nvarchar,
+    VIR_ADDRESS nvarchar,
+    CREATE_DATE integer,
+    GUARDIAN_ID integer,
+    GUARDIAN_RELATIONSHIP nvarchar,
+    OLD_FIRST_NAME nvarchar,
+    OLD_LAST_NAME nvarchar,
+    OLD_DOB integer,
+    OLD_IS_HAS_NOT_DAY_DOB smallint,
+    OLD_GENDER_ID integer,
+    OLD_PHONE nvarchar,
+    OLD_EMAIL nvarchar,
+    OLD_CMND_NUMBER nvarchar,
+    OLD_CMND_DATE integer,
+    OLD_CMND_PLACE nvarchar,
+    OLD_WORK_PLACE nvarchar,
+    OLD_NATIONAL_NAME nvarchar,
+    OLD_ETHNIC_NAME nvarchar,
+    OLD_RELIGION_NAME nvarchar,
+    OLD_PROVINCE_NAME nvarchar,
+    OLD_DISTRICT_NAME nvarchar,
+    OLD_COMMUNE_NAME nvarchar,
+    OLD_ADDRESS nvarchar,
+    OLD_GUARDIAN_ID integer,
+    OLD_GUARDIAN_RELATIONSHIP nvarchar,
+    TDL_PEOPLE_CODE nvarchar,
+    VIR_OLD_PEOPLE_NAME nvarchar,
+    VIR_OLD_ADDRESS nvarchar,
+    UPDATE_REQ_STT_ID integer,
+    REJECT_REASON nvarchar,
+    OLD_FINGER_ID integer,
+    OLD_FINGER_ORIGINAL blob,
+    OLD_FINGER_TRANSFORM blob,
+    FINGER_ID integer,
+    FINGER_ORIGINAL blob,
+    FINGER_TRANSFORM blob,
+    OLD_PROVINCE_CODE nvarchar,
+    OLD_DISTRICT_CODE nvarchar,
+    OLD_COMMUNE_CODE nvarchar,
+    PROVINCE_CODE nvarchar,
+    DISTRICT_CODE nvarchar,
+    COMMUNE_CODE nvarchar,
+    CONTRACT_NUMBER nvarchar,
+    OLD_CONTRACT_NUMBER nvarchar,
+    OLD_CMND_EXPIRY_DATE integer,
+    CMND_EXPIRY_DATE integer,
+    BANK_REQUEST_ID nvarchar);
+
+CREATE TABLE COS_UPDATE_REQ_STT (
+    ID integer primary key autoincrement,
+    CREATE_TIME integer,
+    MODIFY_TIME integer,
+    CREATOR nvarchar,
+    MODIFIER nvarchar,
+    APP_CREATOR nvarchar,
+    APP_MODIFIER nvarchar,
+    IS_ACTIVE smallint,
+    IS_DELETE smallint,
+    GROUP_CODE nvarchar,
+    UPDATE_REQ_STT_CODE nvarchar,
+    UPDATE_REQ_STT_NAME nvarchar);
+
+CREATE TABLE COS_UPDATE_REQ_TYPE (
+    ID integer primary key autoincrement,
+    CREATE_TIME integer,
+    MODIFY_TIME integer,
+    CREATOR nvarchar,
+    MODIFIER nvarchar,
+    APP_CREATOR nvarchar,
+    APP_MODIFIER nvarchar,
+    IS_ACTIVE smallint,
+    IS_DELETE smallint,
+    GROUP_CODE nvarchar,
+    UPDATE_REQ_TYPE_CODE nvarchar,
+    UPDATE_REQ_TYPE_NAME nvarchar);
+
+CREATE VIEW V_COS_BHYT AS SELECT * FROM COS_BHYT;
+
+CREATE VIEW V_COS_CARD AS
+SELECT c.*, s.CARD_STT_CODE, s.CARD_STT_NAME, k.CARD_PACKAGE_CODE, k.CARD_PACKAGE_NAME,
+    p.PEOPLE_CODE, p.FIRST_NAME, p.LAST_NAME, p.NICK_NAME, p.VIR_PEOPLE_NAME, p.DOB, p.GENDER_ID, p.VIR_ADDRESS,
+    p.PHONE, p.EMAIL, p.CMND_NUMBER, p.CMND_DATE, p.CMND_PLACE, p.NATIONAL_NAME, p.ETHNIC_NAME, p.RELIGION_NAME,
+    p.PROVINCE_NAME, p.DISTRICT_NAME, p.COMMUNE_NAME, p.ADDRESS, p.WORK_PLACE, p.GUARDIAN_RELATIONSHIP,
+    p.IS_HAS_NOT_DAY_DOB, p.GUARDIAN_ID, p.PROVINCE_CODE, p.DISTRICT_CODE, p.COMMUNE_CODE, p.REGISTER_CODE,
+    p.HT_ADDRESS, p.HT_PROVINCE_NAME, p.HT_PROVINCE_CODE, p.HT_DISTRICT_NAME, p.HT_DISTRICT_CODE,
+    p.HT_COMMUNE_NAME, p.HT_COMMUNE_CODE, p.VIR_HT_ADDRESS, p.IS_LOGIN_BY_PHONE, p.VIR_LOGIN_PHONE,
+    p.CMND_EXPIRY_DATE, g.GENDER_CODE, g.GENDER_NAME, u.PEOPLE_CODE AS GUARDIAN_CODE,
+    u.VIR_PEOPLE_NAME AS GUARDIAN_NAME, u.PHONE AS GUARDIAN_PHONE, u.CMND_NUMBER AS GUARDIAN_CMND_NUMBER,
+    u.CMND_DATE AS GUARDIAN_CMND_DATE, u.CMND_PLACE AS GUARDIAN_CMND_PLACE,
+    u.CMND_EXPIRY_DATE AS GUARDIAN_CMND_EXPIRY_DATE, ug.GENDER_CODE AS GUARDIAN_GENDER_CODE
+FROM COS_CARD c
+LEFT JOIN COS_CARD_STT s ON s.ID = c.CARD_STT_ID
+LEFT JOIN COS_CARD_PACKAGE k ON k.ID = c.CARD_PACKAGE_ID
+LEFT JOIN COS_PEOPLE p ON p.ID = c.PEOPLE_ID
+LEFT JOIN COS_GENDER g ON g.ID = p.GENDER_ID
+LEFT JOIN COS_PEOPLE u ON u.ID = p.GUARDIAN_ID
+LEFT JOIN COS_GENDER ug ON ug.ID = u.GENDER_ID;
+
+CREATE VIEW V_COS_CARD_ACTIVE AS
+SELECT a.*, c.CARD_CODE, c.CARD_STT_ID, c.PEOPLE_ID, c.ISSUE_TIME, c.ISSUE_LOGINNAME, c.ISSUE_USERNAME,
+    c.IS_REISSUE_BANK, c.OLD_CARD_CODE, s.CARD_STT_CODE, s.CARD_STT_NAME, p.PEOPLE_CODE, p.VIR_PEOPLE_NAME,
+    p.DOB, p.GENDER_ID, p.CMND_NUMBER, p.CMND_DATE, p.CMND_PLACE, p.VIR_ADDRESS
+FROM COS_CARD_ACTIVE a
+LEFT JOIN COS_CARD c ON c.ID = a.CARD_ID
+LEFT JOIN COS_CARD_STT s ON s.ID = c.CARD_STT_ID
+LEFT JOIN COS_PEOPLE p ON p.ID = c.PEOPLE_ID;
+
+CREATE VIEW V_COS_CARD_HANDOVER AS
+SELECT h.*, c.CARD_CODE, c.CARD_STT_ID, c.BANK_CARD_CODE, c.BANK_CODE
+FROM COS_CARD_HANDOVER h LEFT JOIN COS_CARD c ON c.ID = h.CARD_ID;
+
+-- RAW_COUNT: cards not yet written; WHITE_COUNT: written, not issued; ISSUE_COUNT: issued.
+CREATE VIEW V_COS_CARD_PACKAGE AS
+SELECT k.*,
+    (SELECT COUNT(*) FROM COS_CARD c WHERE c.CARD_PACKAGE_ID = k.ID AND c.WRITE_TIME IS NULL) AS RAW_COUNT,
+    (SELECT COUNT(*) FROM COS_CARD c WHERE c.CARD_PACKAGE_ID = k.ID AND c.WRITE_TIME IS NOT NULL AND c.ISSUE_TIME IS NULL) AS WHITE_COUNT,
+    (SELECT COUNT(*) FROM COS_CARD c WHERE c.CARD_PACKAGE_ID = k.ID AND c.ISSUE_TIME IS NOT NULL) AS ISSUE_COUNT
+FROM COS_CARD_PACKAGE k;
+
+CREATE VIEW V_COS_CARD_RETURN AS
+SELECT r.*, c.CARD_CODE, c.CARD_STT_ID, c.BANK_CARD_CODE, c.BANK_CODE
+FROM COS_CARD_RETURN r LEFT JOIN COS_CARD c ON c.ID = r.CARD_ID;
+
+CREATE VIEW V_COS_FINGERPRINT AS
+SELECT f.ID, f.CREATE_TIME, f.MODIFY_TIME, f.CREATOR, f.MODIFIER, f.APP_CREATOR, f.APP_MODIFIER, f.IS_ACTIVE,
+    f.IS_DELETE, f.GROUP_CODE, f.PEOPLE_ID, f.FINGER_ID, f.FINGER_ORIGINAL AS ORIGINAL,
+    f.FINGER_TRANSFORM AS TRANSFORM, n.FINGER_CODE, n.FINGER_NAME
+FROM COS_FINGERPRINT f LEFT JOIN COS_FINGER n ON n.ID = f.FINGER_ID;
+
+CREATE VIEW V_COS_HANDOVER AS
+SELECT h.*, (SELECT COUNT(*) FROM COS_CARD_HANDOVER x WHERE x.HANDOVER_ID = h.ID) AS CARD_COUNT
+FROM COS_HANDOVER h;
+
+CREATE VIEW V_COS_ORDER_CARD AS
+SELECT o.*, s.ORDER_CARD_STT_CODE, s.ORDER_CARD_STT_NAME, g.GENDER_CODE AS TDL_GENDER_CODE,
+    g.GENDER_NAME AS TDL_GENDER_NAME
+FROM COS_ORDER_CARD o
+LEFT JOIN COS_ORDER_CARD_STT s ON s.ID = o.ORDER_CARD_STT_ID
+LEFT JOIN COS_GENDER g ON g.ID = o.TDL_GENDER_ID;
+
+CREATE VIEW V_COS_PEOPLE AS
+SELECT p.*, g.GENDER_CODE, g.GENDER_NAME, u.PEOPLE_CODE AS GUARDIAN_CODE, u.VIR_PEOPLE_NAME AS GUARDIAN_NAME,
+    u.PHONE AS GUARDIAN_PHONE, u.CMND_NUMBER AS GUARDIAN_CMND_NUMBER, u.CMND_DATE AS GUARDIAN_CMND_DATE,
+    u.CMND_PLACE AS GUARDIAN_CMND_PLACE
+FROM COS_PEOPLE p
+LEFT JOIN COS_GENDER g ON g.ID = p.GENDER_ID
+LEFT JOIN COS_PEOPLE u ON u.ID = p.GUARDIAN_ID;
+
+CREATE VIEW V_COS_PEOPLE_IMG_TYPE AS
+SELECT x.*, t.IMG_TYPE_CODE, t.IMG_TYPE_NAME, p.PEOPLE_CODE
+FROM COS_PEOPLE_IMG_TYPE x
+LEFT JOIN COS_IMG_TYPE t ON t.ID = x.IMG_TYPE_ID
+LEFT JOIN COS_PEOPLE p ON p.ID = x.PEOPLE_ID;
+
+CREATE VIEW V_COS_RETURN AS
+SELECT r.*, (SELECT COUNT(*) FROM COS_CARD_RETURN x WHERE x.RETURN_ID = r.ID) AS CARD_COUNT
+FROM COS_RETURN r;
+
+CREATE VIEW V_COS_UPDATE_REQ AS
+SELECT r.*, t.UPDATE_REQ_TYPE_CODE, t.UPDATE_REQ_TYPE_NAME, s.UPDATE_REQ_STT_CODE, s.UPDATE_REQ_STT_NAME,
+    c.CARD_CODE, c.SERVICE_CODE, c.BANK_CARD_CODE, c.BANK_CODE, g.GENDER_CODE, g.GENDER_NAME,
+    og.GENDER_CODE AS OLD_GENDER_CODE, og.GENDER_NAME AS OLD_GENDER_NAME, u.PEOPLE_CODE AS GUARDIAN_CODE,
+    u.VIR_PEOPLE_NAME AS GUARDIAN_NAME, u.CMND_NUMBER AS GUARDIAN_CMND_NUMBER,
+    ou.PEOPLE_CODE AS OLD_GUARDIAN_CODE, ou.VIR_PEOPLE_NAME AS OLD_GUARDIAN_NAME,
+    ou.CMND_NUMBER AS OLD_GUARDIAN_CMND_NUMBER
+FROM COS_UPDATE_REQ r
+LEFT JOIN COS_UPDATE_REQ_TYPE t ON t.ID = r.UPDATE_REQ_TYPE_ID
+LEFT JOIN COS_UPDATE_REQ_STT s ON s.ID = r.UPDATE_REQ_STT_ID
+LEFT JOIN COS_CARD c ON c.ID = r.CARD_ID
+LEFT JOIN COS_GENDER g ON g.ID = r.GENDER_ID
+LEFT JOIN COS_GENDER og ON og.ID = r.OLD_GENDER_ID
+LEFT JOIN COS_PEOPLE u ON u.ID = r.GUARDIAN_ID
+LEFT JOIN COS_PEOPLE ou ON ou.ID = r.OLD_GUARDIAN_ID;
