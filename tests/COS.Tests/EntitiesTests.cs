@@ -34,7 +34,6 @@ namespace COS.Tests
                 }
             }
         }
-    
 
         [Fact]
         public void SavesTablesAndReadsThemBackThroughNavigationAndViews()
