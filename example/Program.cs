@@ -24,7 +24,7 @@ namespace COS.Example
             }
             DbProviderFactories.RegisterFactory("System.Data.SQLite", System.Data.SQLite.SQLiteFactory.Instance);
             DbProviderFactories.RegisterFactory("System.Data.SQLite.EF6", System.Data.SQLite.EF6.SQLiteProviderFactory.Instance);
-            File.Delete(Path.Combine(AppContext.BaseDirectory, "cos.db"));
+            File.Delete("cos.db");
             using (Entities db = new Entities())
             {
                 db.Database.ExecuteSqlCommand(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Model.sql")));
