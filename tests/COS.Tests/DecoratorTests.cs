@@ -1,5 +1,11 @@
 using COS.EFMODEL.DataModels;
 using COS.EFMODEL.Decorator;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace COS.Tests
@@ -11,6 +17,24 @@ namespace COS.Tests
         {
             Assert.Equal(new[] { "CREATOR", "APP_CREATOR", "CREATE_TIME", "CARD_NUMBER", "SERVICE_CODE", "CARD_CODE" }, DenyUpdateDecorator.Get<COS_CARD>());
             Assert.Null(DenyUpdateDecorator.Get<COS_ORDINAL>());
+        }
+
+        [Fact]
+        public void DenyUpdateGivesEveryTypeItsColumnsWhenFirstCallsRace()
+        {
+            Func<List<string>>[] gets = { DenyUpdateDecorator.Get<COS_CARD>, DenyUpdateDecorator.Get<COS_PEOPLE>, DenyUpdateDecorator.Get<COS_BHYT>, DenyUpdateDecorator.Get<COS_FINGER>,
+                DenyUpdateDecorator.Get<COS_RETURN>, DenyUpdateDecorator.Get<COS_HANDOVER>, DenyUpdateDecorator.Get<COS_ORDER_CARD>, DenyUpdateDecorator.Get<COS_UPDATE_REQ> };
+            for (int round = 0; round < 300; round++)
+            {
+                // Back to a new process's state, where no call has loaded the lookup yet.
+                typeof(DenyUpdateDecorator).GetField("properties", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, new Dictionary<Type, List<string>>());
+                typeof(DenyUpdateDecorator).GetField("isLoaded", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
+                Barrier start = new Barrier(gets.Length);
+                Task<List<string>>[] calls = gets.Select(get => Task.Factory.StartNew(() => { start.SignalAndWait(); return get(); }, TaskCreationOptions.LongRunning)).ToArray();
+                Task.WaitAll(calls);
+                Assert.All(calls, call => Assert.NotNull(call.Result));
+                Assert.All(gets, get => Assert.NotNull(get()));
+            }
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using COS.EFMODEL.DataModels;
 using System;
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 
 namespace COS.EFMODEL.Decorator
 {
@@ -294,13 +295,13 @@ namespace COS.EFMODEL.Decorator
         /// writes only its own key. A type added to the model gets no protected fields until its
         /// loader is called here.
         /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         static void Load()
         {
             try
             {
-                // There is no lock around the check and the set. Two threads that arrive first may
-                // both run the loaders, which is harmless, since each entry is simply written
-                // again with the same contents.
+                // Load is synchronized, so the check and the loaders run on one thread at a time: a
+                // thread that arrives while another is loading waits, and then finds isLoaded set.
                 if (!isLoaded)
                 {
                     DenyUpdateDecorator.LoadCosBhyt();

@@ -2,6 +2,7 @@ using COS.EFMODEL.DataModels;
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 
 namespace COS.EFMODEL.Decorator
 {
@@ -57,6 +58,7 @@ namespace COS.EFMODEL.Decorator
         }
 
 
+        [MethodImpl(MethodImplOptions.Synchronized)]
         static void Load()
         {
             try
