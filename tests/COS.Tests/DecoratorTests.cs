@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
-using System.Threading.Tasks;
 using Xunit;
 
 namespace COS.Tests
@@ -24,15 +23,17 @@ namespace COS.Tests
         {
             Func<List<string>>[] gets = { DenyUpdateDecorator.Get<COS_CARD>, DenyUpdateDecorator.Get<COS_PEOPLE>, DenyUpdateDecorator.Get<COS_BHYT>, DenyUpdateDecorator.Get<COS_FINGER>,
                 DenyUpdateDecorator.Get<COS_RETURN>, DenyUpdateDecorator.Get<COS_HANDOVER>, DenyUpdateDecorator.Get<COS_ORDER_CARD>, DenyUpdateDecorator.Get<COS_UPDATE_REQ> };
-            for (int round = 0; round < 300; round++)
+            for (int round = 0; round < 1000; round++)
             {
                 // Back to a new process's state, where no call has loaded the lookup yet.
                 typeof(DenyUpdateDecorator).GetField("properties", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, new Dictionary<Type, List<string>>());
                 typeof(DenyUpdateDecorator).GetField("isLoaded", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
-                Barrier start = new Barrier(gets.Length);
-                Task<List<string>>[] calls = gets.Select(get => Task.Factory.StartNew(() => { start.SignalAndWait(); return get(); }, TaskCreationOptions.LongRunning)).ToArray();
-                Task.WaitAll(calls);
-                Assert.All(calls, call => Assert.NotNull(call.Result));
+                Barrier start = new Barrier(8);
+                List<string>[] results = new List<string>[8];
+                Thread[] threads = Enumerable.Range(0, 8).Select(i => new Thread(() => { start.SignalAndWait(); results[i] = DenyUpdateDecorator.Get<COS_CARD>(); })).ToArray();
+                foreach (Thread thread in threads) thread.Start();
+                foreach (Thread thread in threads) thread.Join();
+                Assert.All(results, Assert.NotNull);
                 Assert.All(gets, get => Assert.NotNull(get()));
             }
         }
